@@ -350,6 +350,7 @@ namespace BridaLor
             this.table.ReadOnly = true;
             this.table.RowHeadersVisible = false;
             this.table.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.DisableResizing;
+            this.table.RowTemplate.Height = 28;
             this.table.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.table.Size = new System.Drawing.Size(963, 289);
             this.table.TabIndex = 2;

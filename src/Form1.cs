@@ -2163,8 +2163,9 @@ namespace BridaLor
         private void table_SelectionChanged(object sender, EventArgs e)
         {
 
-            // CurrentRow is the row that was just selected; its code picks the notes text.
-            WriteNotes(table.CurrentRow);
+            // CurrentRow is the row that was just selected; its code picks the notes text. While
+            // the table is rebuilt there is no current row yet.
+            if (table.CurrentRow != null) WriteNotes(table.CurrentRow);
 
         }
 
