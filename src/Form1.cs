@@ -2164,8 +2164,8 @@ namespace BridaLor
         {
 
             // CurrentRow is the row that was just selected; its code picks the notes text. While
-            // the table is rebuilt there is no current row yet.
-            if (table.CurrentRow != null) WriteNotes(table.CurrentRow);
+            // the table is rebuilt there is no current row yet, or it has no code yet.
+            if (table.CurrentRow != null && table.CurrentRow.Cells[0].Value != null) WriteNotes(table.CurrentRow);
 
         }
 
