@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
@@ -23,7 +24,7 @@ namespace BridaLor.Tests
 
         public readonly string Link = Path.Combine(Path.GetTempPath(), "bridalor-inverter-" + Process.GetCurrentProcess().Id);
         public readonly Form1 Form;
-        public readonly System.Collections.Generic.List<string> ConnectTitles;
+        public readonly List<string> ConnectTitles;
         private readonly Process inverter;
 
         public InverterFixture()
@@ -44,7 +45,7 @@ namespace BridaLor.Tests
             ConnectTitles = Connect(Link);
         }
 
-        public System.Collections.Generic.List<string> Connect(string port)
+        public List<string> Connect(string port)
         {
             using (Communication communication = new Communication(Form))
             {
