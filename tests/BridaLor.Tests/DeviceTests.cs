@@ -77,10 +77,10 @@ namespace BridaLor.Tests
             Assert.Equal(new[] { "Modification of parameter F0.08", "Warning" }, Edit("F0.08", "6000.1"));
             Assert.Equal(new[] { "Modification of parameter F0.08", "Warning" }, Edit("F0.08", "30.25"));
             Assert.Equal(new[] { "Modification of parameter F0.05", "Warning" }, Edit("F0.05", "35"));
-            Assert.Equal(200, inverter.Register(0x00, 0x05));
+            Assert.Equal(200, form.ReadAndConvertToInt(0x00, 0x05));
 
             Assert.Equal(new[] { "Modification of parameter F0.08", "Information" }, Edit("F0.08", "30.5"));
-            Assert.Equal(305, inverter.Register(0x00, 0x08));
+            Assert.Equal(305, form.ReadAndConvertToInt(0x00, 0x08));
             Assert.Equal("30.5", Row("F0.08").Cells[4].Value);
         }
 
@@ -121,8 +121,8 @@ namespace BridaLor.Tests
                 Ui.Answer(() => Ui.Click(form, "buttonLoad"), fileName: path));
             File.Delete(path);
 
-            Assert.Equal(0x012C, inverter.Register(0x00, 0x09));
-            Assert.Equal(0x1011, inverter.Register(0x02, 0x0B));
+            Assert.Equal(0x012C, form.ReadAndConvertToInt(0x00, 0x09));
+            Assert.Equal(0x1011, form.ReadAndConvertToInt(0x02, 0x0B));
             Assert.Equal("30.0", Row("F0.09").Cells[4].Value);
         }
 
@@ -134,7 +134,7 @@ namespace BridaLor.Tests
             Assert.Equal(new[] { "Consent", "Information" }, Ui.Answer(() =>
                 Ui.Field<ToolStripMenuItem>(form, "resetToFactoryDefaultToolStripMenuItem").PerformClick(), "Yes"));
 
-            Assert.Equal(200, inverter.Register(0x00, 0x08));
+            Assert.Equal(200, form.ReadAndConvertToInt(0x00, 0x08));
             Assert.Equal("20.0", Row("F0.08").Cells[4].Value);
         }
     }

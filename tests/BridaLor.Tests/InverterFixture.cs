@@ -55,13 +55,6 @@ namespace BridaLor.Tests
             }
         }
 
-        /// <summary>Reads one register of the stand-in.</summary>
-        public int Register(byte high, byte low)
-        {
-            byte[] reply = Form.ReadFromInverter(0x01, 0x03, high, low, 0x00, 0x01);
-            return Form.CombineBytesToInt(reply[3], reply[4]);
-        }
-
         /// <summary>Sets one register of the stand-in, as the drive itself would.</summary>
         public void SetRegister(byte high, byte low, int value)
         {

@@ -40,7 +40,7 @@ namespace BridaLor.Tests
 
                 Ui.Field<TextBox>(testRun, "frequency").Text = "30.00";
                 Ui.Click(testRun, "buttonSetFrequency");
-                Assert.Equal(3000, inverter.Register(0x00, 0x01));
+                Assert.Equal(3000, inverter.Form.ReadAndConvertToInt(0x00, 0x01));
 
                 Ui.Field<TextBox>(testRun, "frequency").Text = "fast";
                 Assert.Equal(new[] { "Warning" }, Ui.Answer(() => Ui.Click(testRun, "buttonSetFrequency")));
@@ -80,7 +80,7 @@ namespace BridaLor.Tests
                 Assert.Equal(new object[] { "E010", "E005", "", "", "", "" }, history);
                 Assert.Equal(new object[] { "50.00", "0.00", "3.5", 0, 0, 0, 0, 0 }, values);
                 Assert.Equal(Control.DefaultBackColor, testRun.alarm.BackColor);
-                Assert.Equal(0, inverter.Register(0x21, 0x80));
+                Assert.Equal(0, inverter.Form.ReadAndConvertToInt(0x21, 0x80));
                 Tick(testRun);
                 Assert.Equal("STOP", testRun.presentStatus.Text);
             }
