@@ -1861,8 +1861,8 @@ namespace BridaLor
             {
                 MessageBox.Show(this, "Thread error!", "Error", 
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
-                // The null is stored as it is by the loaders. LoadFromDictionary then throws on
-                // that key.
+                // The null is stored as it is by the loaders. LoadFromDictionary then shows that
+                // key as an empty cell.
                 return null;
             }
         }
@@ -1939,9 +1939,10 @@ namespace BridaLor
         private object LoadFromDictionary(string v)
         {
             // Every visible row must have an entry in loadedValues. A code that was never loaded
-            // throws KeyNotFoundException. A code stored as null after a failed read throws
-            // NullReferenceException on the [0] index. A code not listed in any case below falls
-            // to the default and shows the raw integer.
+            // throws KeyNotFoundException. A code stored as null after a failed read shows an
+            // empty cell. A code not listed in any case below falls to the default and shows the
+            // raw integer.
+            if (loadedValues[v] == null) return "";
             switch (v)               // where v is "row.Cells[0].Value.ToString()"
             {
                 // 0.01 Hz parameters
@@ -2042,7 +2043,6 @@ namespace BridaLor
                 case "F2.07":
                 case "F2.08":
                 case "F2.16":
-                case "F2.17":
                 case "F2.18":
                 case "F2.19":
                 case "F2.20":
@@ -2092,13 +2092,11 @@ namespace BridaLor
                 case "F9.04":
                 case "F9.06":
                 case "C-02":
-                case "C-04":
                 case "C-14":
                     // Scaled by 10: the point goes one digit from the end. The three branches only
                     // differ in minimum padding. 5 gives "05" and then "0.5", 205 gives "20.5",
-                    // and 60000 gives "6000.0". A parameter listed here whose unit string in
-                    // FillDictionary says otherwise is still shown with one decimal. The case list
-                    // decides the format, not the unit column.
+                    // and 60000 gives "6000.0". The case list decides the format, not the unit
+                    // column.
                     if (CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]) < 100)
                         return CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]).ToString("D2")
                             .Insert(CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]).ToString("D2").Length - 1, ".");
@@ -3033,21 +3031,27 @@ namespace BridaLor
         // Writes all loaded parameters to destination file
         private void ReadAllParameters(ref StreamWriter sw)
         {
-            // Every key not starting with "C" must be in loadedValues. Otherwise
-            // KeyNotFoundException is thrown, and the caller's catch shows the save error. Lines
-            // follow dictionary order.
-            foreach (string key in dictionary.Keys)
+            // Every key not starting with "C" must be in loadedValues and hold bytes. Otherwise
+            // an exception is thrown, and the caller's catch shows the save error. Lines follow
+            // dictionary order.
+            try
             {
-                // Example line: the bytes 0x13,0x88 for F0.01 are written as "F0.01: 13,88". This
-                // is high byte, comma, low byte, both in hex, which is the shape the template
-                // loaders parse. Monitor keys are left out.
-                if (!key.StartsWith("C"))
-                    sw.WriteLine(key + ": " + CombineBytesToString4(loadedValues[key][0], loadedValues
-                        [key][1]).Substring(0, 2) +
-                        ',' + CombineBytesToString4(loadedValues[key][0], loadedValues[key][1]).Substring(2, 2));
+                foreach (string key in dictionary.Keys)
+                {
+                    // Example line: the bytes 0x13,0x88 for F0.01 are written as "F0.01: 13,88".
+                    // This is high byte, comma, low byte, both in hex, which is the shape the
+                    // template loaders parse. Monitor keys are left out.
+                    if (!key.StartsWith("C"))
+                        sw.WriteLine(key + ": " + CombineBytesToString4(loadedValues[key][0], loadedValues
+                            [key][1]).Substring(0, 2) +
+                            ',' + CombineBytesToString4(loadedValues[key][0], loadedValues[key][1]).Substring(2, 2));
+                }
             }
-            // The writer is closed only after the last line is written.
-            sw.Close();
+            finally
+            {
+                // The writer is closed after the last line, or when a line fails.
+                sw.Close();
+            }
         }
 
         // Save as
@@ -3121,32 +3125,46 @@ namespace BridaLor
                 }
                 
                 this.Cursor = Cursors.WaitCursor;
-                // ReadAllLines reads the file completely before any value is written.
-                lines = File.ReadAllLines(destination);
-
-                foreach (var line in lines)
+                // The file's values are gathered apart from loadedValues, so a file that cannot be
+                // parsed changes nothing.
+                Dictionary<string, byte[]> fileValues = new Dictionary<string, byte[]>();
+                try
                 {
-                    // Each template line must have the form "CODE: HH,LL" with exactly one space
-                    // after the colon. This is the format ReadAllParameters writes. For "F0.01:
-                    // 13,88", the key is "F0.01", Split(',')[0] is "F0.01: 13", the part after the
-                    // space is "13", and the second byte is "88". Both are parsed as hex. A blank
-                    // line or any other shape throws from the array index or from Convert.ToByte.
-                    // A code repeated later in the file overwrites the earlier value.
-                    loadedValues[line.Split(':')[0]] = new byte[2]
+                    // ReadAllLines reads the file completely before any value is written.
+                    lines = File.ReadAllLines(destination);
+
+                    foreach (var line in lines)
                     {
-                        Convert.ToByte(line.Split(',')[0].Split(' ')[1], 16),
-                        Convert.ToByte(line.Split(',')[1], 16)
-                    };
+                        // Each template line must have the form "CODE: HH,LL" with exactly one
+                        // space after the colon. This is the format ReadAllParameters writes. For
+                        // "F0.01: 13,88", the key is "F0.01", Split(',')[0] is "F0.01: 13", the
+                        // part after the space is "13", and the second byte is "88". Both are
+                        // parsed as hex. Blank lines are skipped; any other shape, or a code with
+                        // no address, ends the load before anything is written. A code repeated
+                        // later in the file overwrites the earlier value.
+                        if (line.Trim().Length == 0) continue;
+                        fileValues[line.Split(':')[0]] = new byte[2]
+                        {
+                            Convert.ToByte(line.Split(',')[0].Split(' ')[1], 16),
+                            Convert.ToByte(line.Split(',')[1], 16)
+                        };
+                        if (GetModbusAddress(line.Split(':')[0]) == null) throw new FormatException(line);
+                    }
+                }
+                catch (Exception error)
+                {
+                    this.Cursor = Cursors.Default;
+                    MessageBox.Show(this, error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 // After dictionary filled, write to inverter
-                foreach (var key in loadedValues.Keys)
+                foreach (var key in fileValues.Keys)
                 {
-                    // Every key in loadedValues is sent, not only those read from the file, so
-                    // values kept from earlier reads are written again. A key with no case in
-                    // GetModbusAddress yields null, and address[0] then throws
-                    // NullReferenceException.
+                    // Only the codes read from the file are sent, and loadedValues takes their
+                    // values.
                     byte[] address = GetModbusAddress(key);
+                    loadedValues[key] = fileValues[key];
                     // Function 0x06 is the Modbus "write single register" request. Routing it
                     // through ReadFromInverter waits 50 ms and pulls the drive's reply out of the
                     // receive buffer, so the reply does not remain there in front of the next
@@ -3218,7 +3236,7 @@ namespace BridaLor
         private void loadToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // This does the same as the Load Template button: parse every line, then write every
-            // key of loadedValues to the drive.
+            // code of the file to the drive.
             if (serialPort.IsOpen)
             {
                 OpenFileDialog openFileDialog = new OpenFileDialog();
@@ -3241,27 +3259,39 @@ namespace BridaLor
                 }
 
                 this.Cursor = Cursors.WaitCursor;
-                lines = File.ReadAllLines(destination);
-
-                foreach (var line in lines)
+                Dictionary<string, byte[]> fileValues = new Dictionary<string, byte[]>();
+                try
                 {
-                    // Same parsing rule as the Load Template button. Each line must be "CODE:
-                    // HH,LL" with one space after the colon, both bytes are hex, and a later line
-                    // for the same code replaces an earlier one.
-                    loadedValues[line.Split(':')[0]] = new byte[2]
+                    lines = File.ReadAllLines(destination);
+
+                    foreach (var line in lines)
                     {
-                        Convert.ToByte(line.Split(',')[0].Split(' ')[1], 16),
-                        Convert.ToByte(line.Split(',')[1], 16)
-                    };
+                        // Same parsing rule as the Load Template button. Each line must be "CODE:
+                        // HH,LL" with one space after the colon, both bytes are hex, and a later
+                        // line for the same code replaces an earlier one. Blank lines are skipped.
+                        if (line.Trim().Length == 0) continue;
+                        fileValues[line.Split(':')[0]] = new byte[2]
+                        {
+                            Convert.ToByte(line.Split(',')[0].Split(' ')[1], 16),
+                            Convert.ToByte(line.Split(',')[1], 16)
+                        };
+                        if (GetModbusAddress(line.Split(':')[0]) == null) throw new FormatException(line);
+                    }
+                }
+                catch (Exception error)
+                {
+                    this.Cursor = Cursors.Default;
+                    MessageBox.Show(this, error.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
                 }
 
                 // After dictionary filled, write to inverter
-                foreach (var key in loadedValues.Keys)
+                foreach (var key in fileValues.Keys)
                 {
-                    // Every key in loadedValues is written, including ones kept from earlier
-                    // reads. A key unknown to GetModbusAddress makes address[0] throw
-                    // NullReferenceException.
+                    // Only the codes read from the file are written, and loadedValues takes their
+                    // values.
                     byte[] address = GetModbusAddress(key);
+                    loadedValues[key] = fileValues[key];
                     // The 0x06 write goes through ReadFromInverter so the drive's reply is
                     // collected and discarded after the 50 ms wait.
                     ReadFromInverter(0x01, 0x06, address[0], address[1], loadedValues[key][0], 
@@ -3390,7 +3420,7 @@ namespace BridaLor
             // Changing a colour in ColorCell therefore changes what the user may edit. The
             // designer legend shows LightCoral as "Can't be changed while in run", PeachPuff as
             // "Can be changed anytime" and LightGray as "Read-only".
-            if (table.Rows[e.RowIndex].DefaultCellStyle.BackColor != Color.LightGray && 
+            if (e.RowIndex >= 0 && table.Rows[e.RowIndex].DefaultCellStyle.BackColor != Color.LightGray && 
                 serialPort.IsOpen)
             {
                 // The read is the left operand of &&, so it is sent on every double-click of a

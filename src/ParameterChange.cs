@@ -813,44 +813,44 @@ namespace BridaLor
         /// </summary>
         private void buttonValidation_Click(object sender, EventArgs e)
         {
-            // An unchanged value closes without touching the device. modify stays false, so the
-            // closing handler does no re-read.
-            if (Convert.ToDouble(currentValue.Text) == Convert.ToDouble(dataGridViewRow.Cells[4].Value))
-            {
-                Close();
-                return;
-            }
-            if (Convert.ToDouble(currentValue.Text) < Convert.ToDouble(minimumValue.Text))
-            {
-                MessageBox.Show(this, "Value of this parameter cannot be less than " + Convert.ToDouble(minimumValue.Text).ToString() + " !", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
-            if (Convert.ToDouble(currentValue.Text) > Convert.ToDouble(maximumValue.Text))
-            {
-                MessageBox.Show(this, "Value of this parameter cannot be greater than " + Convert.ToDouble(maximumValue.Text).ToString() + " !", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
-            // F0.05 plus F0.06 may not exceed 90, and the other one's value is read from the
-            // device now. For example, with F0.06 at 45.0 on the device, entering 50 for F0.05
-            // gives 95 and is rejected.
-            if (dataGridViewRow.Cells[0].Value.ToString() == "F0.05")
-            {
-                if (parent.ReadAndConvertToOneDecimal(0, 6) + Convert.ToDouble(currentValue.Text) > 90)
-                {
-                    MessageBox.Show(this, "Sum of parameters F0.05 and F0.06 cannot be greater than 90 !", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
-            }
-            if (dataGridViewRow.Cells[0].Value.ToString() == "F0.06")
-            {
-                if (parent.ReadAndConvertToOneDecimal(0, 5) + Convert.ToDouble(currentValue.Text) > 90)
-                {
-                    MessageBox.Show(this, "Sum of parameters F0.05 and F0.06 cannot be greater than 90 !", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
-                }
-            }
             try
             {
+                // An unchanged value closes without touching the device. modify stays false, so the
+                // closing handler does no re-read.
+                if (Convert.ToDouble(currentValue.Text) == Convert.ToDouble(dataGridViewRow.Cells[4].Value))
+                {
+                    Close();
+                    return;
+                }
+                if (Convert.ToDouble(currentValue.Text) < Convert.ToDouble(minimumValue.Text))
+                {
+                    MessageBox.Show(this, "Value of this parameter cannot be less than " + Convert.ToDouble(minimumValue.Text).ToString() + " !", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                if (Convert.ToDouble(currentValue.Text) > Convert.ToDouble(maximumValue.Text))
+                {
+                    MessageBox.Show(this, "Value of this parameter cannot be greater than " + Convert.ToDouble(maximumValue.Text).ToString() + " !", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                // F0.05 plus F0.06 may not exceed 90, and the other one's value is read from the
+                // device now. For example, with F0.06 at 45.0 on the device, entering 50 for F0.05
+                // gives 95 and is rejected.
+                if (dataGridViewRow.Cells[0].Value.ToString() == "F0.05")
+                {
+                    if (parent.ReadAndConvertToOneDecimal(0, 6) + Convert.ToDouble(currentValue.Text) > 90)
+                    {
+                        MessageBox.Show(this, "Sum of parameters F0.05 and F0.06 cannot be greater than 90 !", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                }
+                if (dataGridViewRow.Cells[0].Value.ToString() == "F0.06")
+                {
+                    if (parent.ReadAndConvertToOneDecimal(0, 5) + Convert.ToDouble(currentValue.Text) > 90)
+                    {
+                        MessageBox.Show(this, "Sum of parameters F0.05 and F0.06 cannot be greater than 90 !", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        return;
+                    }
+                }
                 // The point is removed so the digits can be parsed as one integer, with "12.5"
                 // becoming "125". checkDecimals keeps the original text so the scaling below knows
                 // how many decimals were typed.
@@ -998,11 +998,11 @@ namespace BridaLor
                     Close();
                 }
             }
-            catch (Exception)
+            catch (Exception error)
             {
                 // This covers parse, Substring and lookup failures as well as exceptions from the
                 // device calls. The form stays open either way.
-                MessageBox.Show(this, "", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(this, error.Message, "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
 

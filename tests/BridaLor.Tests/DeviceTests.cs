@@ -76,6 +76,7 @@ namespace BridaLor.Tests
         {
             Assert.Equal(new[] { "Modification of parameter F0.08", "Warning" }, Edit("F0.08", "6000.1"));
             Assert.Equal(new[] { "Modification of parameter F0.08", "Warning" }, Edit("F0.08", "30.25"));
+            Assert.Equal(new[] { "Modification of parameter F0.08", "Warning" }, Edit("F0.08", "fast"));
             Assert.Equal(new[] { "Modification of parameter F0.05", "Warning" }, Edit("F0.05", "35"));
             Assert.Equal(200, form.ReadAndConvertToInt(0x00, 0x05));
 
@@ -94,6 +95,8 @@ namespace BridaLor.Tests
 
             Ui.Field<ListBox>(form, "listBoxParameters").SelectedIndex = 10;
             Assert.Empty(Edit("C-00", "1"));
+            Assert.Empty(Ui.Answer(() => Ui.Call(form, "table_CellDoubleClick", form.table,
+                new DataGridViewCellEventArgs(0, -1))));
         }
 
         [Fact]
@@ -115,15 +118,24 @@ namespace BridaLor.Tests
         public void LoadTemplateWritesTheFileToTheDrive()
         {
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".eds");
-            File.WriteAllLines(path, new[] { "F0.09: 01,2C", "F2.11: 10,11" });
+            File.WriteAllLines(path, new[] { "F0.09: 01,2C", "F2.11: 10,11", "" });
+            form.loadedValues["C-04"] = new byte[] { 0x01, 0x38 };
 
             Assert.Equal(new[] { "Select a Template File", "Information" },
                 Ui.Answer(() => Ui.Click(form, "buttonLoad"), fileName: path));
-            File.Delete(path);
 
             Assert.Equal(0x012C, form.ReadAndConvertToInt(0x00, 0x09));
             Assert.Equal(0x1011, form.ReadAndConvertToInt(0x02, 0x0B));
             Assert.Equal("30.0", Row("F0.09").Cells[4].Value);
+            Assert.Equal(0, form.ReadAndConvertToInt(0x10, 0x04));
+
+            // A malformed line stops the load before anything is written.
+            File.WriteAllLines(path, new[] { "F0.09: 00,64", "F0.08 00,64" });
+            Assert.Equal(new[] { "Select a Template File", "Error" }, Ui.Answer(() =>
+                Ui.Field<ToolStripMenuItem>(form, "loadToolStripMenuItem").PerformClick(), fileName: path));
+            File.Delete(path);
+            Assert.Equal(0x012C, form.ReadAndConvertToInt(0x00, 0x09));
+            Assert.Equal(new byte[] { 0x01, 0x2C }, form.loadedValues["F0.09"]);
         }
 
         [Fact]

@@ -99,6 +99,9 @@ namespace BridaLor.Tests
                 form.loadedValues["F2.11"] = new byte[] { 0x10, 0x11 };
                 form.loadedValues["F9.11"] = new byte[] { 0x01, 0x11 };
                 form.loadedValues["F0.00"] = new byte[] { 0x01, 0x00 };
+                form.loadedValues["F2.17"] = new byte[] { 0x00, 0x05 };
+                form.loadedValues["C-04"] = new byte[] { 0x01, 0x38 };
+                form.loadedValues["F0.02"] = null;
 
                 form.RefreshTable();
 
@@ -113,6 +116,9 @@ namespace BridaLor.Tests
                 Assert.Equal("1011", shown("F2.11"));
                 Assert.Equal("11", shown("F9.11"));
                 Assert.Equal(256, shown("F0.00"));
+                Assert.Equal(5, shown("F2.17"));
+                Assert.Equal(312, shown("C-04"));
+                Assert.Equal("", shown("F0.02"));
             }
         }
 
