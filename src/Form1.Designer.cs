@@ -478,7 +478,7 @@ namespace BridaLor
             this.buttonRefresh.TabIndex = 0;
             this.buttonRefresh.Text = "Refresh Table";
             this.buttonRefresh.UseVisualStyleBackColor = true;
-            this.buttonRefresh.Click += new System.EventHandler(this.button3_Click);
+            this.buttonRefresh.Click += new System.EventHandler(this.buttonRefresh_Click);
             // 
             // toolStripButton1
             // 
@@ -499,7 +499,7 @@ namespace BridaLor
             this.testRun.Name = "testRun";
             this.testRun.Size = new System.Drawing.Size(89, 36);
             this.testRun.Text = "Test Run";
-            this.testRun.Click += new System.EventHandler(this.toolStripButton4_Click);
+            this.testRun.Click += new System.EventHandler(this.testRun_Click);
             // 
             // saveAsToolStripMenuItem
             // 

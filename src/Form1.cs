@@ -1091,14 +1091,14 @@ namespace BridaLor
         }
 
         // SINGLE-READ FUNCTION
-        public byte[] ReadFromInverter(byte v1, byte v2, byte v3, byte v4, byte v5, byte v6)
+        public byte[] ReadFromInverter(byte slaveAddress, byte functionCode, byte addressHigh, byte addressLow, byte dataHigh, byte dataLow)
         {
             try
             {
                 // This sends one request and returns whatever arrived within 50 ms, which can be
                 // an empty array. It returns null only when an exception is thrown, for example
                 // when the port is closed.
-                byte[] fullFrame = GenerateFullFrame(v1, v2, v3, v4, v5, v6);
+                byte[] fullFrame = GenerateFullFrame(slaveAddress, functionCode, addressHigh, addressLow, dataHigh, dataLow);
                 serialPort.Write(fullFrame, 0, fullFrame.Length); 
                 Thread.Sleep(50);
                 // BytesToRead is sampled once; bytes arriving after this remain buffered and are
@@ -1120,11 +1120,11 @@ namespace BridaLor
         }
 
         // READ MONITOR FUNCTION
-        public byte[] ReadMonitor(byte v1, byte v2, byte v3, byte v4, byte v5, byte v6)
+        public byte[] ReadMonitor(byte slaveAddress, byte functionCode, byte addressHigh, byte addressLow, byte dataHigh, byte dataLow)
         {
             try
             {
-                byte[] fullFrame = GenerateFullFrame(v1, v2, v3, v4, v5, v6);
+                byte[] fullFrame = GenerateFullFrame(slaveAddress, functionCode, addressHigh, addressLow, dataHigh, dataLow);
                 serialPort.Write(fullFrame, 0, fullFrame.Length);      
                 // This is the same exchange as ReadFromInverter but with a 100 ms wait before the
                 // reply is collected.
@@ -1144,13 +1144,13 @@ namespace BridaLor
         }
 
         // WRITE FUNCTION
-        public void WriteToInverter(byte v1, byte v2, byte v3, byte v4, byte v5, byte v6)
+        public void WriteToInverter(byte slaveAddress, byte functionCode, byte addressHigh, byte addressLow, byte dataHigh, byte dataLow)
         {
             try
             {
                 // Nothing is read back here. Any reply bytes stay in the serial input buffer and
                 // are collected by whichever read runs next.
-                byte[] fullFrame = GenerateFullFrame(v1, v2, v3, v4, v5, v6);
+                byte[] fullFrame = GenerateFullFrame(slaveAddress, functionCode, addressHigh, addressLow, dataHigh, dataLow);
                 serialPort.Write(fullFrame, 0, fullFrame.Length);
                 // The pause keeps consecutive requests at least 100 ms apart.
                 Thread.Sleep(100);
@@ -1164,11 +1164,11 @@ namespace BridaLor
         }
 
         // "READ AND CONVERT TO DOUBLE" FUNCTION
-        public double ReadAndConvertToDouble(byte v3, byte v4)
+        public double ReadAndConvertToDouble(byte addressHigh, byte addressLow)
         {
             try
             {
-                byte[] fullFrame = GenerateFullFrame(0x01, 0x03, v3, v4, 0x00, 0x01);
+                byte[] fullFrame = GenerateFullFrame(0x01, 0x03, addressHigh, addressLow, 0x00, 0x01);
                 serialPort.Write(fullFrame, 0, fullFrame.Length);
                 // The reply is collected only once, after this fixed pause. A 7-byte reply at 9600
                 // baud with 10 bits per byte takes about 7.3 ms on the wire. Slower rates leave
@@ -1197,11 +1197,11 @@ namespace BridaLor
         }
 
         // "READ AND CONVERT TO *1* DECIMAL" FUNCTION
-        public double ReadAndConvertToOneDecimal(byte v3, byte v4)
+        public double ReadAndConvertToOneDecimal(byte addressHigh, byte addressLow)
         {
             try
             {
-                byte[] fullFrame = GenerateFullFrame(0x01, 0x03, v3, v4, 0x00, 0x01);
+                byte[] fullFrame = GenerateFullFrame(0x01, 0x03, addressHigh, addressLow, 0x00, 0x01);
                 serialPort.Write(fullFrame, 0, fullFrame.Length);
                 Thread.Sleep(50);
                 byte[] readData = new byte[serialPort.BytesToRead];
@@ -1225,11 +1225,11 @@ namespace BridaLor
         }
 
         // "READ AND CONVERT TO 3 DECIMALS"
-        public double ReadAndConvertToThreeDecimal(byte v3, byte v4)
+        public double ReadAndConvertToThreeDecimal(byte addressHigh, byte addressLow)
         {
             try
             {
-                byte[] fullFrame = GenerateFullFrame(0x01, 0x03, v3, v4, 0x00, 0x01);
+                byte[] fullFrame = GenerateFullFrame(0x01, 0x03, addressHigh, addressLow, 0x00, 0x01);
                 serialPort.Write(fullFrame, 0, fullFrame.Length);
                 Thread.Sleep(50);
                 byte[] readData = new byte[serialPort.BytesToRead];
@@ -1253,11 +1253,11 @@ namespace BridaLor
         }
 
         // "READ AND CONVERT TO INT" FUNCTION
-        public int ReadAndConvertToInt(byte v3, byte v4)
+        public int ReadAndConvertToInt(byte addressHigh, byte addressLow)
         {
             try
             {
-                byte[] fullFrame = GenerateFullFrame(0x01, 0x03, v3, v4, 0x00, 0x01);
+                byte[] fullFrame = GenerateFullFrame(0x01, 0x03, addressHigh, addressLow, 0x00, 0x01);
                 serialPort.Write(fullFrame, 0, fullFrame.Length);
                 Thread.Sleep(50);
                 byte[] readData = new byte[serialPort.BytesToRead];
@@ -1281,7 +1281,7 @@ namespace BridaLor
         }
 
         // Generates full frame from one packet and appends the CRC
-        public byte[] GenerateFullFrame(byte v1, byte v2, byte v3, byte v4, byte v5, byte v6)
+        public byte[] GenerateFullFrame(byte slaveAddress, byte functionCode, byte addressHigh, byte addressLow, byte dataHigh, byte dataLow)
         {
 
             // The frame is always 8 bytes: six payload bytes and two CRC bytes. This matches a
@@ -1292,12 +1292,12 @@ namespace BridaLor
             // Byte 0 is the slave address and byte 1 the Modbus function code. Every call in this
             // file passes slave 0x01 and either 0x03 to read or 0x06 to write. A read of F0.01 is
             // 01 03 00 01 00 01 followed by the CRC.
-            fullFrame[0] = v1; 
-            fullFrame[1] = v2;
-            fullFrame[2] = v3;  // data address (high)
-            fullFrame[3] = v4;  // data address (low)
-            fullFrame[4] = v5;  // data (high)
-            fullFrame[5] = v6;  // data (low)
+            fullFrame[0] = slaveAddress; 
+            fullFrame[1] = functionCode;
+            fullFrame[2] = addressHigh;
+            fullFrame[3] = addressLow;
+            fullFrame[4] = dataHigh;
+            fullFrame[5] = dataLow;
 
             // The CRC must be computed after bytes 0 to 5 are set. CalculateCRC reads the whole
             // array but ignores the last two bytes, which are still zero at this point.
@@ -1313,8 +1313,8 @@ namespace BridaLor
         public byte[] CalculateCRC(byte[] frame)
         {
             byte[] crc = new byte[2];
-            ushort genPoly = 0xFFFF;   // generating polynom
-            char leastB;               // least bit
+            ushort crcRegister = 0xFFFF;
+            int leastBit;
 
             // This is the Modbus RTU CRC-16. It starts from 0xFFFF, XORs each byte into the low
             // end, and shifts right eight times, XOR-ing with 0xA001 whenever a 1 bit falls out.
@@ -1324,18 +1324,17 @@ namespace BridaLor
             for (int i = 0; i < frame.Length - 2; i++)
             {
                 // Only the low eight bits change here, since frame[i] is at most 0xFF.
-                genPoly ^= frame[i];     // poly + byte
+                crcRegister ^= frame[i];
 
                 for (int k = 0; k < 8; k++)
                 {
-                    // leastB holds 0 or 1, the bit about to be shifted out. The comparison with 1
-                    // below works because char converts to its numeric code.
-                    leastB = (char)(genPoly & 1);   // the least bit of crc
-                    genPoly = (ushort)((genPoly >> 1) & 0x7FFF);  // move the crc point to right 
+                    // leastBit holds 0 or 1, the bit about to be shifted out.
+                    leastBit = crcRegister & 1;
+                    crcRegister = (ushort)((crcRegister >> 1) & 0x7FFF);  // move the crc point to right 
 
-                    if (leastB == 1)     // xor
+                    if (leastBit == 1)     // xor
                     {
-                        genPoly = (ushort)(genPoly ^ 0xA001);
+                        crcRegister = (ushort)(crcRegister ^ 0xA001);
                     }
 
                 }
@@ -1344,8 +1343,8 @@ namespace BridaLor
 
             // crc[0] is the low byte and crc[1] the high byte. GenerateFullFrame places [0] before
             // [1], the low-byte-first order Modbus RTU uses on the wire.
-            crc[1] = (byte)((genPoly >> 8) & 0xFF);   // crc's high bit
-            crc[0] = (byte)(genPoly & 0xFF);          // crc's low bit
+            crc[1] = (byte)((crcRegister >> 8) & 0xFF);   // crc's high bit
+            crc[0] = (byte)(crcRegister & 0xFF);          // crc's low bit
 
             return crc;
         }
@@ -1936,14 +1935,14 @@ namespace BridaLor
 
         // Method LoadFromDictionary() returns formatted value from the
         // dictionary of loaded values.
-        private object LoadFromDictionary(string v)
+        private object LoadFromDictionary(string code)
         {
             // Every visible row must have an entry in loadedValues. A code that was never loaded
             // throws KeyNotFoundException. A code stored as null after a failed read shows an
             // empty cell. A code not listed in any case below falls to the default and shows the
             // raw integer.
-            if (loadedValues[v] == null) return "";
-            switch (v)               // where v is "row.Cells[0].Value.ToString()"
+            if (loadedValues[code] == null) return "";
+            switch (code)
             {
                 // 0.01 Hz parameters
                 case "F0.01":
@@ -2006,14 +2005,14 @@ namespace BridaLor
                     // Examples: 5 gives "005" and then "0.05", 1000 gives "10.00", and 5000 gives
                     // "50.00". D3 and D4 only pad and never truncate, so 40000 gives "400.00". The
                     // padding is what guarantees a digit before the point.
-                    if (CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]) <= 1000)
-                        return CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]).ToString("D3")
-                             .Insert(CombineBytesToInt(loadedValues[v][0], 
-                              loadedValues[v][1]).ToString("D3").Length - 2, ".");
+                    if (CombineBytesToInt(loadedValues[code][0], loadedValues[code][1]) <= 1000)
+                        return CombineBytesToInt(loadedValues[code][0], loadedValues[code][1]).ToString("D3")
+                             .Insert(CombineBytesToInt(loadedValues[code][0], 
+                              loadedValues[code][1]).ToString("D3").Length - 2, ".");
                     else
-                        return CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]).ToString("D4")
-                                .Insert(CombineBytesToInt(loadedValues[v][0],
-                                 loadedValues[v][1]).ToString("D4").Length - 2, ".");
+                        return CombineBytesToInt(loadedValues[code][0], loadedValues[code][1]).ToString("D4")
+                                .Insert(CombineBytesToInt(loadedValues[code][0],
+                                 loadedValues[code][1]).ToString("D4").Length - 2, ".");
 
 
                 // 0.001 parameters   
@@ -2024,9 +2023,9 @@ namespace BridaLor
                 case "F3.21":
                     // Scaled by 1000: at least four digits with the point three from the end. For
                     // example, 150 gives "0150" and then "0.150", and 9999 gives "9.999".
-                    return CombineBytesToInt(loadedValues[v][0], 
-                           loadedValues[v][1]).ToString("D4").Insert(CombineBytesToInt(loadedValues[v][0],
-                           loadedValues[v][1]).ToString("D4").Length - 3, ".");
+                    return CombineBytesToInt(loadedValues[code][0], 
+                           loadedValues[code][1]).ToString("D4").Insert(CombineBytesToInt(loadedValues[code][0],
+                           loadedValues[code][1]).ToString("D4").Length - 3, ".");
 
 
                 // 0.1% parameters
@@ -2097,16 +2096,16 @@ namespace BridaLor
                     // differ in minimum padding. 5 gives "05" and then "0.5", 205 gives "20.5",
                     // and 60000 gives "6000.0". The case list decides the format, not the unit
                     // column.
-                    if (CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]) < 100)
-                        return CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]).ToString("D2")
-                            .Insert(CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]).ToString("D2").Length - 1, ".");
-                    else if (CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]) < 1000 &&
-                        CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]) >= 100)
-                        return CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]).ToString("D3")
-                            .Insert(CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]).ToString("D3").Length - 1, ".");
+                    if (CombineBytesToInt(loadedValues[code][0], loadedValues[code][1]) < 100)
+                        return CombineBytesToInt(loadedValues[code][0], loadedValues[code][1]).ToString("D2")
+                            .Insert(CombineBytesToInt(loadedValues[code][0], loadedValues[code][1]).ToString("D2").Length - 1, ".");
+                    else if (CombineBytesToInt(loadedValues[code][0], loadedValues[code][1]) < 1000 &&
+                        CombineBytesToInt(loadedValues[code][0], loadedValues[code][1]) >= 100)
+                        return CombineBytesToInt(loadedValues[code][0], loadedValues[code][1]).ToString("D3")
+                            .Insert(CombineBytesToInt(loadedValues[code][0], loadedValues[code][1]).ToString("D3").Length - 1, ".");
                     else
-                        return CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]).ToString("D4")
-                            .Insert(CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]).ToString("D4").Length - 1, ".");
+                        return CombineBytesToInt(loadedValues[code][0], loadedValues[code][1]).ToString("D4")
+                            .Insert(CombineBytesToInt(loadedValues[code][0], loadedValues[code][1]).ToString("D4").Length - 1, ".");
 
                 // Special case
                 case "F0.03":
@@ -2122,7 +2121,7 @@ namespace BridaLor
                     // Digit-coded parameters are shown as three hex digits, one per setting digit.
                     // For example, the word 0x0123 gives "123". The top hex digit of the high byte
                     // is dropped, so 0x1123 also shows as "123".
-                    return CombineBytesToString3(loadedValues[v][0], loadedValues[v][1]);
+                    return CombineBytesToString3(loadedValues[code][0], loadedValues[code][1]);
 
 
                 case "F2.11":
@@ -2130,22 +2129,22 @@ namespace BridaLor
                 case "F6.01":
                     // Four-digit coded parameters: each hex nibble is one displayed digit, so the
                     // word 0x1111 shows as "1111".
-                    return CombineBytesToString4(loadedValues[v][0], loadedValues[v][1]);
+                    return CombineBytesToString4(loadedValues[code][0], loadedValues[code][1]);
                 case "F9.11":
                     // Only the low byte is shown. For example, 0x0011 shows as "11" and the high
                     // byte is ignored.
-                    return CombineBytesToString2(loadedValues[v][0], loadedValues[v][1]);
+                    return CombineBytesToString2(loadedValues[code][0], loadedValues[code][1]);
 
                 default:
                     // Unscaled parameters return the integer itself rather than a string, so
                     // column 4 holds a mix of int and string values.
-                    return CombineBytesToInt(loadedValues[v][0], loadedValues[v][1]);
+                    return CombineBytesToInt(loadedValues[code][0], loadedValues[code][1]);
 
             }
         }
 
         // Load values of the current view from inverter
-        private void button3_Click(object sender, EventArgs e)
+        private void buttonRefresh_Click(object sender, EventArgs e)
         {
             // With the port closed, the refresh button does nothing and shows no message.
             if (serialPort.IsOpen)
@@ -3004,8 +3003,8 @@ namespace BridaLor
                     {
                         // if saveFileDialog returns OK
                         StreamWriter destination = new StreamWriter(saveFileDialog.FileName);
-                        // ReadAllParameters writes the file and closes the writer.
-                        ReadAllParameters(ref destination);
+                        // WriteAllParameters writes the file and closes the writer.
+                        WriteAllParameters(ref destination);
                         MessageBox.Show(this, "Template file has been successfully saved.", "Information",
                             MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -3029,7 +3028,7 @@ namespace BridaLor
         }
 
         // Writes all loaded parameters to destination file
-        private void ReadAllParameters(ref StreamWriter sw)
+        private void WriteAllParameters(ref StreamWriter sw)
         {
             // Every key not starting with "C" must be in loadedValues and hold bytes. Otherwise
             // an exception is thrown, and the caller's catch shows the save error. Lines follow
@@ -3075,7 +3074,7 @@ namespace BridaLor
                     {
                         // if saveFileDialog returns OK
                         StreamWriter destination = new StreamWriter(saveFileDialog.FileName);
-                        ReadAllParameters(ref destination);
+                        WriteAllParameters(ref destination);
                         MessageBox.Show(this, "Template file has been successfully saved.", "Information",
                              MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -3110,12 +3109,12 @@ namespace BridaLor
                 openFileDialog.Title = "Select a Template File";
                 openFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
                 openFileDialog.RestoreDirectory = true;
-                string destination = "";       
+                string source = "";       
                 string[] lines;
 
                 try
                 {
-                    if (openFileDialog.ShowDialog() == DialogResult.OK) destination = openFileDialog.FileName.ToString();
+                    if (openFileDialog.ShowDialog() == DialogResult.OK) source = openFileDialog.FileName.ToString();
                     else return;
                 }
                 catch (Exception error)
@@ -3131,12 +3130,12 @@ namespace BridaLor
                 try
                 {
                     // ReadAllLines reads the file completely before any value is written.
-                    lines = File.ReadAllLines(destination);
+                    lines = File.ReadAllLines(source);
 
                     foreach (var line in lines)
                     {
                         // Each template line must have the form "CODE: HH,LL" with exactly one
-                        // space after the colon. This is the format ReadAllParameters writes. For
+                        // space after the colon. This is the format WriteAllParameters writes. For
                         // "F0.01: 13,88", the key is "F0.01", Split(',')[0] is "F0.01: 13", the
                         // part after the space is "13", and the second byte is "88". Both are
                         // parsed as hex. Blank lines are skipped; any other shape, or a code with
@@ -3244,12 +3243,12 @@ namespace BridaLor
                 openFileDialog.Title = "Select a Template File";
                 openFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
                 openFileDialog.RestoreDirectory = true;
-                string destination = "";       
+                string source = "";       
                 string[] lines;
 
                 try
                 {
-                    if (openFileDialog.ShowDialog() == DialogResult.OK) destination = openFileDialog.FileName.ToString();
+                    if (openFileDialog.ShowDialog() == DialogResult.OK) source = openFileDialog.FileName.ToString();
                     else return;
                 }
                 catch (Exception error)
@@ -3262,7 +3261,7 @@ namespace BridaLor
                 Dictionary<string, byte[]> fileValues = new Dictionary<string, byte[]>();
                 try
                 {
-                    lines = File.ReadAllLines(destination);
+                    lines = File.ReadAllLines(source);
 
                     foreach (var line in lines)
                     {
@@ -3323,7 +3322,7 @@ namespace BridaLor
         }
 
         // Open test run window
-        private void toolStripButton4_Click(object sender, EventArgs e)
+        private void testRun_Click(object sender, EventArgs e)
         {
             // This is also modeless and gets this form. The toolbar button is disabled in the
             // designer until something enables it.
@@ -3365,49 +3364,49 @@ namespace BridaLor
             // This assumes a value scaled by 10. For example, 205 gives "20" + "." + "5", which is
             // "20.5". For the 0 to 65535 range from CombineBytesToInt, the result is never
             // negative.
-            string res1 = (intValue / 10).ToString();
-            string res2 = (intValue % 10).ToString();
+            string integerPart = (intValue / 10).ToString();
+            string fractionPart = (intValue % 10).ToString();
 
-            return res1 + '.' + res2;
+            return integerPart + '.' + fractionPart;
         }
 
         // Returns two decial digit based on data received from inverter
         public string TableFormatTwoDecimals(int intValue)
         {
-            string res1 = (intValue / 100).ToString();
-            string res2 = "";
+            string integerPart = (intValue / 100).ToString();
+            string fractionPart = "";
 
             // Remainders below 10 get a leading zero, so 5 gives "0.05" and 5000 gives "50.00".
             if ((intValue % 100) >= 10)
             {
-                res2 = (intValue % 100).ToString();
+                fractionPart = (intValue % 100).ToString();
             }
             else
             {
-                res2 = "0" + (intValue % 100).ToString();
+                fractionPart = "0" + (intValue % 100).ToString();
             }
-            return res1 + '.' + res2;
+            return integerPart + '.' + fractionPart;
         }
 
         // Returns three decial digit based on data received from inverter
         public string TableFormatThreeDecimals(int intValue)
         {
-            string res1 = (intValue / 1000).ToString();
-            string res2 = "";
+            string integerPart = (intValue / 1000).ToString();
+            string fractionPart = "";
 
             // The remainder is padded to three digits. For example, 7 gives "0.007", 50 gives
             // "0.050", and 1000 gives "1.000".
             if ((intValue % 1000) < 10)
             {
-                res2 = "00" + (intValue % 1000).ToString();
+                fractionPart = "00" + (intValue % 1000).ToString();
             }
             else if ((intValue % 1000) < 100)
             {
-                res2 = "0" + (intValue % 1000).ToString();
+                fractionPart = "0" + (intValue % 1000).ToString();
             }
-            else res2 = (intValue % 1000).ToString();
+            else fractionPart = (intValue % 1000).ToString();
 
-            return res1 + '.' + res2;
+            return integerPart + '.' + fractionPart;
         }
 
         // Change single parameter on double click

@@ -30,7 +30,7 @@ namespace BridaLor
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ParameterChange));
             this.notes = new System.Windows.Forms.RichTextBox();
-            this.paremeterName = new System.Windows.Forms.Label();
+            this.parameterName = new System.Windows.Forms.Label();
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
@@ -74,22 +74,22 @@ namespace BridaLor
             this.notes.TabIndex = 0;
             this.notes.Text = "";
             // 
-            // paremeterName
+            // parameterName
             // 
-            this.paremeterName.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.paremeterName.AutoSize = true;
-            this.paremeterName.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.paremeterName.Location = new System.Drawing.Point(303, 8);
-            this.paremeterName.Name = "paremeterName";
-            this.paremeterName.Size = new System.Drawing.Size(66, 24);
-            this.paremeterName.TabIndex = 1;
-            this.paremeterName.Text = "label1";
+            this.parameterName.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.parameterName.AutoSize = true;
+            this.parameterName.Font = new System.Drawing.Font("Microsoft Sans Serif", 14.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.parameterName.Location = new System.Drawing.Point(303, 8);
+            this.parameterName.Name = "parameterName";
+            this.parameterName.Size = new System.Drawing.Size(66, 24);
+            this.parameterName.TabIndex = 1;
+            this.parameterName.Text = "label1";
             // 
             // tableLayoutPanel1
             // 
             this.tableLayoutPanel1.ColumnCount = 1;
             this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanel1.Controls.Add(this.paremeterName, 0, 0);
+            this.tableLayoutPanel1.Controls.Add(this.parameterName, 0, 0);
             this.tableLayoutPanel1.Location = new System.Drawing.Point(12, 12);
             this.tableLayoutPanel1.Name = "tableLayoutPanel1";
             this.tableLayoutPanel1.RowCount = 1;
@@ -398,7 +398,7 @@ namespace BridaLor
         #endregion
 
         private System.Windows.Forms.RichTextBox notes;
-        private System.Windows.Forms.Label paremeterName;
+        private System.Windows.Forms.Label parameterName;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;

@@ -29,7 +29,7 @@ namespace BridaLor
             InitializeComponent();
             Text = "Modification of parameter " + dataGridViewRow.Cells[0].Value.ToString();
             notes.Text = text;
-            paremeterName.Text = dataGridViewRow.Cells[0].Value.ToString() + ": " + dataGridViewRow.Cells[1].Value.ToString();
+            parameterName.Text = dataGridViewRow.Cells[0].Value.ToString() + ": " + dataGridViewRow.Cells[1].Value.ToString();
             currentValue.Text = dataGridViewRow.Cells[4].Value.ToString();
             defaultValue.Text = dataGridViewRow.Cells[3].Value.ToString();
             unit.Text = dataGridViewRow.Cells[2].Value.ToString();
@@ -861,7 +861,7 @@ namespace BridaLor
                 byte[] address = parent.GetModbusAddress(dataGridViewRow.Cells[0].Value.ToString());
                 byte higher;
                 byte lower;
-                byte[] ad;
+                byte[] readBack;
 
                 //vrednosti za neke parametre je potrebno konvertovati i je od oblika 00aa u oblik aa00 da bi se u 
                 //INVERTER upisao pravi odgovor.
@@ -974,11 +974,11 @@ namespace BridaLor
                 parent.ReadFromInverter(1, 6, address[0], address[1],
                 higher, lower);
                 //očitavanje trenutno upisanog parametra kako bih mogao da proverim da li je upis uspesan.
-                ad = parent.ReadFromInverter(1, 3, address[0], address[1],
+                readBack = parent.ReadFromInverter(1, 3, address[0], address[1],
                     0, 1);
                 //ukoliko je vrednost isti kao i pre upisa, to znaci da se desila greska prilikom upisa.
-                if (ad[3] == parent.loadedValues[dataGridViewRow.Cells[0].Value.ToString()][0] &&
-                    ad[4] == parent.loadedValues[dataGridViewRow.Cells[0].Value.ToString()][1])
+                if (readBack[3] == parent.loadedValues[dataGridViewRow.Cells[0].Value.ToString()][0] &&
+                    readBack[4] == parent.loadedValues[dataGridViewRow.Cells[0].Value.ToString()][1])
                 {
                     // Only a read-back identical to the cached bytes counts as a failed write. The
                     // form stays open for another try.
