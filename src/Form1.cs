@@ -35,7 +35,7 @@ namespace BridaLor
 
 
             // To set font of only "Set Value" column
-            table.Columns[4].DefaultCellStyle.Font = new Font("Calibri", 14, FontStyle.Bold);
+            ColumnSetValue.DefaultCellStyle.Font = new Font("Calibri", 14, FontStyle.Bold);
 
             // Change dot and comma use
             CultureInfo cultureInfo = (CultureInfo)Thread.CurrentThread.CurrentCulture.Clone();
@@ -1813,9 +1813,7 @@ namespace BridaLor
         {
             // The high byte is shifted into bits 8 to 15. For example, 0x13 and 0x88 give 0x1388 =
             // 5000. The result is always 0 to 65535, never negative.
-            int combinedVal = (b1 << 8) | (b2);
-
-            return combinedVal;
+            return (b1 << 8) | b2;
         }
 
         // Merges columns and combines them to string with 4 hexadecimal
@@ -1823,9 +1821,7 @@ namespace BridaLor
         {
             // Each byte becomes two uppercase hex digits. For example, 0x13 and 0x88 give "1388",
             // and 0x00 and 0x05 give "0005".
-            string combinedVal = b1.ToString("X2") + b2.ToString("X2");
-          
-            return combinedVal;
+            return b1.ToString("X2") + b2.ToString("X2");
         }
 
         // Merges columns and combines them to string with 3 hexadecimal
@@ -1833,9 +1829,7 @@ namespace BridaLor
         {
             // Only the second hex digit of the high byte is kept. For example, 0x01 and 0x23 give
             // "01", then "1", and then "123".
-            string combinedVal = b1.ToString("X2").Substring(1) + b2.ToString("X2");
-
-            return combinedVal;
+            return b1.ToString("X2").Substring(1) + b2.ToString("X2");
         }
 
         // Only returns low byte in correct format (parameter F9.11)
@@ -3114,7 +3108,7 @@ namespace BridaLor
 
                 try
                 {
-                    if (openFileDialog.ShowDialog() == DialogResult.OK) source = openFileDialog.FileName.ToString();
+                    if (openFileDialog.ShowDialog() == DialogResult.OK) source = openFileDialog.FileName;
                     else return;
                 }
                 catch (Exception error)
@@ -3195,10 +3189,9 @@ namespace BridaLor
                 if (serialPort.IsOpen)
                 {
 
-                    DialogResult result = DialogResult.None;
                     // Closing the box without Yes or No leaves result as neither, so nothing is
                     // sent.
-                    result = MessageBox.Show("Are you sure you want to return all parameters to factory default?", "Consent",
+                    DialogResult result = MessageBox.Show("Are you sure you want to return all parameters to factory default?", "Consent",
                             MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 
                     if (result == DialogResult.Yes)
@@ -3248,7 +3241,7 @@ namespace BridaLor
 
                 try
                 {
-                    if (openFileDialog.ShowDialog() == DialogResult.OK) source = openFileDialog.FileName.ToString();
+                    if (openFileDialog.ShowDialog() == DialogResult.OK) source = openFileDialog.FileName;
                     else return;
                 }
                 catch (Exception error)
@@ -3374,7 +3367,7 @@ namespace BridaLor
         public string TableFormatTwoDecimals(int intValue)
         {
             string integerPart = (intValue / 100).ToString();
-            string fractionPart = "";
+            string fractionPart;
 
             // Remainders below 10 get a leading zero, so 5 gives "0.05" and 5000 gives "50.00".
             if ((intValue % 100) >= 10)
@@ -3392,7 +3385,7 @@ namespace BridaLor
         public string TableFormatThreeDecimals(int intValue)
         {
             string integerPart = (intValue / 1000).ToString();
-            string fractionPart = "";
+            string fractionPart;
 
             // The remainder is padded to three digits. For example, 7 gives "0.007", 50 gives
             // "0.050", and 1000 gives "1.000".

@@ -881,10 +881,8 @@ namespace BridaLor
                     }
                     // Each digit pair is read as a hex byte, so the digits go into the register as
                     // typed. For example, "112" pads to "0112" and becomes high 0x01 and low 0x12.
-                    string higherstr = Convert.ToByte(input.Substring(0, 2), 16).ToString("X2");
-                    string lowerstr = Convert.ToByte(input.Substring(2, 2), 16).ToString("X2");
-                    higher = Convert.ToByte(higherstr, 16);
-                    lower = Convert.ToByte(lowerstr, 16);
+                    higher = Convert.ToByte(input.Substring(0, 2), 16);
+                    lower = Convert.ToByte(input.Substring(2, 2), 16);
                 }
                 //ostali parametri
                 else
